@@ -10,6 +10,7 @@ public class ButtonShoot : MonoBehaviour {
 	/// Static, so shared across every ButtonShoot instance.
 	/// </summary>
 	public static bool is_shoot;
+	int shots;
 
 	void Start () {
 	
@@ -28,6 +29,7 @@ public class ButtonShoot : MonoBehaviour {
 
 		if (status == "attack") {
 			is_shoot = true;
+			shots++;
       // SendMessage fails with an error if no receiver has a "shooting" method.
       GameObject.Find("showcaseAnimation").SendMessage("shooting", true);
 			joystick.SetActive (false);
@@ -37,9 +39,9 @@ public class ButtonShoot : MonoBehaviour {
 
 
 	IEnumerator shooting_false(){
-		// Clears the flag and re-shows the joystick 2.5 seconds after the attack; repeated presses
-		// each start their own timer, so an earlier one can end a later attack early.
+		// Clears the flag and re-shows the joystick 2.5 seconds after the last attack.
 		yield return new WaitForSeconds (2.5f);
+		if (--shots > 0) yield break;
     GameObject.Find("showcaseAnimation").SendMessage("shooting", false);
 		is_shoot = false;
 		joystick.SetActive (true);
